@@ -76,6 +76,11 @@ public delegate bool CallBack_Bool_V();
 public delegate void CallBack_Void_I(int i);
 
 /// <summary>
+/// void (bool b)
+/// </summary>
+public delegate void CallBack_Void_B(bool b);
+
+/// <summary>
 /// void (CallBack_Void_B callback)
 /// </summary>
 public delegate void CallBack_Void_callbackVB(CallBack_Void_B callback);
