@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public delegate UnityEngine.GameObject Callback_GameObject_V();
+public delegate GameObject Callback_GameObject_V();
 
 public interface IItemData
 {
